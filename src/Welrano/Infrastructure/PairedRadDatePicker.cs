@@ -43,5 +43,31 @@ namespace Welrano.Infrastructure
                 this.ViewState["PairedOperator"] = value;
             }
         }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            RadDatePicker paired = this.NamingContainer.FindControl(this.PairedControlID) as RadDatePicker;
+            if (paired == null || paired.SelectedDate == null || this.MinDate != DateTime.MinValue || this.MaxDate != DateTime.MaxValue)
+            {
+                return;
+            }
+            DateTime date = paired.SelectedDate.Value;
+            switch (this.PairedOperator)
+            {
+                case PairedMinMax.GreaterThan:
+                    this.MinDate = date.AddDays(1);
+                    break;
+                case PairedMinMax.GreaterThanOrEqual:
+                    this.MinDate = date;
+                    break;
+                case PairedMinMax.LesserThan:
+                    this.MaxDate = date.AddDays(-1);
+                    break;
+                case PairedMinMax.LesserThanOrEqual:
+                    this.MaxDate = date;
+                    break;
+            }
+        }
     }
 }
