@@ -19,7 +19,7 @@ src/bin/RadControlsWebApp1.dll: src/RadControlsWebApp1/*.cs src/bin/Welrano.Infr
 	$(MCS) -r:Telerik.Web.UI.dll -r:Welrano.Infrastructure.dll -out:$@ src/RadControlsWebApp1/*.cs
 
 run: all
-	$(START); wait
+	$(START); trap 'kill $$f $$n' INT; wait
 
 test: PORT = 8181
 test: FCGI = 9191
