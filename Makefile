@@ -2,6 +2,7 @@
 MCS = mcs -target:library -r:System.Web.dll -lib:src/bin
 PORT = 8080
 FCGI = 9000
+PAGE = http://127.0.0.1:$(PORT)/RadControlsWebApp1/WebForm1.aspx
 START = fastcgi-mono-server4 /applications=/:$(CURDIR)/src /socket=tcp:127.0.0.1:$(FCGI) & f=$$!; \
 	d=$$(mktemp -d); sed 's/8080/$(PORT)/;s/9000/$(FCGI)/' nginx.conf > $$d/nginx.conf; \
 	nginx -p $$d/ -c nginx.conf & n=$$!
@@ -25,7 +26,7 @@ test: PORT = 8181
 test: FCGI = 9191
 test: all
 	export LC_ALL=C; $(START); \
-	for i in $$(seq 60); do curl -sf -o /dev/null http://127.0.0.1:$(PORT)/RadControlsWebApp1/WebForm1.aspx && break; sleep 1; done; \
-	bash tests/webform1.sh http://127.0.0.1:$(PORT)/RadControlsWebApp1/WebForm1.aspx; r=$$?; kill $$f $$n; exit $$r
+	for i in $$(seq 60); do curl -sf -o /dev/null $(PAGE) && break; sleep 1; done; \
+	bash tests/webform1.sh $(PAGE); r=$$?; kill $$f $$n; exit $$r
 
 .PHONY: all run test
