@@ -10,6 +10,9 @@ namespace Telerik.Web.UI
 {
     public class RadDatePicker : WebControl, IPostBackDataHandler, IPostBackEventHandler
     {
+        // The text of a date, as the date input shows and posts it.
+        const string DateFormat = "yyyy-MM-dd";
+
         public DateTime? SelectedDate
         {
             get
@@ -53,13 +56,13 @@ namespace Telerik.Web.UI
 
         static string Format(DateTime date)
         {
-            return date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+            return date.ToString(DateFormat, CultureInfo.InvariantCulture);
         }
 
         public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
             DateTime date;
-            this.SelectedDate = DateTime.TryParseExact(postCollection[postDataKey], "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date : (DateTime?)null;
+            this.SelectedDate = DateTime.TryParseExact(postCollection[postDataKey], DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date : (DateTime?)null;
             return false;
         }
 
