@@ -19,10 +19,9 @@ namespace RadControlsWebApp1
         {
             lblDates.Text = PairedDatePicker1.PairedOperator.ToString() + "<br />";
             if ( lstOperator.SelectedValue != "")
-                PairedDatePicker1.PairedOperator = (Welrano.Infrastructure.PairedMinMax)Convert.ToInt32(lstOperator.SelectedValue);
+                PairedDatePicker1.PairedOperator = (PairedMinMax)Convert.ToInt32(lstOperator.SelectedValue);
 
-            DateTime? dt1 = PairedDatePicker1.SelectedDate;
-            lblDates.Text += dt1.ToString() + " - " + PairedDatePicker1.PairedOperator.ToString();
+            lblDates.Text += PairedDatePicker1.SelectedDate.ToString() + " - " + PairedDatePicker1.PairedOperator.ToString();
 
             Response.Write(PairedDatePicker1.SelectedDate.ToString());
             Response.Write("<br/>");
